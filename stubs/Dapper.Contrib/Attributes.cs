@@ -1,0 +1,22 @@
+// Stand-in for the Dapper.Contrib package, which the NuGet registry here does not serve.
+// It holds only the key attributes that the model marks its properties with.
+using System;
+
+namespace Dapper.Contrib.Extensions
+{
+    /// <summary>
+    /// Marks a key that the database generates.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class KeyAttribute : Attribute
+    {
+    }
+
+    /// <summary>
+    /// Marks a key whose value is written as given.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class ExplicitKeyAttribute : Attribute
+    {
+    }
+}
