@@ -7,6 +7,7 @@ namespace BRIVATIA.Bend.Database.Model
     /// <summary>
     /// [bonus].[tblFreeRound]
     /// </summary>
+    [Table("[bonus].[tblFreeRound]")]
     public class FreeRounds
     {
         /// <summary>
