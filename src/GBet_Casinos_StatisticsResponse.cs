@@ -11,9 +11,9 @@ namespace BRIVATIA.Bend.Database.Model
         /// The sequence is kept as passed in, so a lazy query runs again each time it is
         /// enumerated.
         /// </summary>
-        public GBet_Casinos_StatisticsResponse(IEnumerable<GBet_Casino_Statistics> casino_Statitics)
+        public GBet_Casinos_StatisticsResponse(IEnumerable<GBet_Casino_Statistics> casino_Statistics)
         {
-            Casino_Statistics = casino_Statitics;
+            Casino_Statistics = casino_Statistics;
         }
         public IEnumerable<GBet_Casino_Statistics> Casino_Statistics { get; set; }
     }

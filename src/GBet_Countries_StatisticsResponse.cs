@@ -8,9 +8,9 @@ namespace BRIVATIA.Bend.Database.Model
     /// </summary>
     public class GBet_Countries_StatisticsResponse
     {
-        public GBet_Countries_StatisticsResponse(IEnumerable<GBet_Country_Statistics> Country_Statitics)
+        public GBet_Countries_StatisticsResponse(IEnumerable<GBet_Country_Statistics> country_Statistics)
         {
-            Country_Statistics = Country_Statitics;
+            Country_Statistics = country_Statistics;
         }
         public IEnumerable<GBet_Country_Statistics> Country_Statistics { get; set; }
     }

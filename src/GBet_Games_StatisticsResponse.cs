@@ -7,9 +7,9 @@ namespace BRIVATIA.Bend.Database.Model
     /// </summary>
     public class GBet_Games_StatisticsResponse
     {
-        public GBet_Games_StatisticsResponse(IEnumerable<GBet_Game_Statistics> game_Statitics)
+        public GBet_Games_StatisticsResponse(IEnumerable<GBet_Game_Statistics> game_Statistics)
         {
-            Game_Statistics = game_Statitics;
+            Game_Statistics = game_Statistics;
         }
         public IEnumerable<GBet_Game_Statistics> Game_Statistics { get; set; }
     }

@@ -33,9 +33,9 @@ namespace BRIVATIA.Bend.Database.Model
         /// enumeration.
         /// </summary>
         public IEnumerable<BendStats_Casino_Statistics> Casino_Statistics { get; set; }
-        public Casinos_StatisticsResponse(IEnumerable<BendStats_Casino_Statistics> casino_Statitics)
+        public Casinos_StatisticsResponse(IEnumerable<BendStats_Casino_Statistics> casino_Statistics)
         {
-            Casino_Statistics = casino_Statitics;
+            Casino_Statistics = casino_Statistics;
         }
     }
 
