@@ -1,10 +1,10 @@
 namespace BRIVATIA.Bend.Database.Model
 {
+    /// <summary>
+    /// A player account; only the salt and the hash of the password are held.
+    /// </summary>
     public class Player
     {
-        /// <summary>
-        /// A player account; only the salt and the hash of the password are held.
-        /// </summary>
         public int Id { get; set; }
         public string Login { get; set; }
         public string FirstName { get; set; }

@@ -123,13 +123,13 @@ namespace BRIVATIA.Bend.Database.Model
         public decimal Bet { get; set; }
         public decimal Netto { get; set; }
         public decimal Jackpot { get; set; }
-        /// <summary>
-        /// One row per game and interval, keyed by IntervalStartDate.
-        /// </summary>
         public decimal RTP { get; set; }
         public int Spins { get; set; }
         public int Players { get; set; }
         public int Sessions { get; set; }
+        /// <summary>
+        /// One row per game and interval, keyed by IntervalStartDate.
+        /// </summary>
         public DateTime IntervalStartDate { get; set; }
     }
 
